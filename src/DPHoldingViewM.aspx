@@ -1,0 +1,2 @@
+<%@ Page Language="C#" %>
+<html><body>DP Holding View (mobile)</body></html>
