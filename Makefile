@@ -14,4 +14,4 @@ start: build
 	trap 'kill $$f $$n 2>/dev/null' EXIT INT TERM; $(RUN)
 
 test:
-	$(MAKE) start PORT=8081 FCGI=9001 RUN='sh tests/links.sh 8081'
+	$(MAKE) --no-print-directory start PORT=8081 FCGI=9001 RUN='sh tests/links.sh 8081'
