@@ -76,6 +76,10 @@ using FTWebControl;
                     Server.Transfer("DPTranReport.aspx", false);
                 }
             }
+            catch (System.Threading.ThreadAbortException)
+            {
+                // Transfer always ends the response this way; it is not an error.
+            }
             catch (Exception ex)
             {
                 FT.LogWriter.WriteLog("DPNavigator.ascx", "lnkDPReport_Click", ex.ToString());
